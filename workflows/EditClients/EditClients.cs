@@ -1,0 +1,6 @@
+namespace WELBETOR_Tech_Trends_Telementry_Portal_User_Acceptance_Testing
+{
+    public class EditClients : System.Activities.Activity
+    {
+    }
+}
